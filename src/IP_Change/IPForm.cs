@@ -128,7 +128,7 @@ namespace IP_Change
             if (dns1.Length != 0)
             { ip2Info = "set dns 本地连接 static " + dns1 + " primary"; }
             else
-            { ip2Info = "set dns 本地连接 static dhcp"; }   
+            { ip2Info = "set dns name=本地连接 source=dhcp"; }   
             return ip2Info;
         }
 

@@ -207,7 +207,7 @@ namespace IP_Changer.Tests
 
             string[] lines = NetshLines();
             Assert.Equal("set address name=本地连接 source=dhcp", lines[3]);
-            Assert.Equal("set dns 本地连接 static dhcp", lines[4]);
+            Assert.Equal("set dns name=本地连接 source=dhcp", lines[4]);
         }
 
         [Fact]
