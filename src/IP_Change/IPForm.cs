@@ -326,7 +326,7 @@ namespace IP_Change
             rwXml.str_Gateway[4] = txt_tabGateway5.Text;
             rwXml.str_DNS1[4] = txt_tabDns15.Text;
 
-            rwXml.WriteXmlConifg();
+            rwXml.WriteXmlConfig();
             // The caption set by loadXmlConfig decides which message is shown. "保存配置" means the
             // last read succeeded; anything else is reported as a regenerated file.
             if (btn_saveSetting.Text == "保存配置")

@@ -110,7 +110,7 @@ namespace IP_Change
         }
         //**************************************************
         //3. 结点写入
-        public void WriteXmlConifg()
+        public void WriteXmlConfig()
         {
             // The file is created or truncated before anything is written. If an error occurs
             // partway, the file keeps only what was flushed before the failure.
