@@ -124,12 +124,12 @@ namespace IP_Change
         /// </summary>
         private string getDns(string dns1) 
         {
-            string ip2Info;
+            string dnsInfo;
             if (dns1.Length != 0)
-            { ip2Info = "set dns 本地连接 static " + dns1 + " primary"; }
+            { dnsInfo = "set dns 本地连接 static " + dns1 + " primary"; }
             else
-            { ip2Info = "set dns name=本地连接 source=dhcp"; }   
-            return ip2Info;
+            { dnsInfo = "set dns name=本地连接 source=dhcp"; }   
+            return dnsInfo;
         }
 
         /// <summary>
