@@ -169,8 +169,8 @@ namespace IP_Change
                     process.StandardInput.WriteLine("netsh");
                     process.StandardInput.WriteLine("interface");
                     process.StandardInput.WriteLine("ip");
-                    process.StandardInput.WriteLine(ipPart.ToString());
-                    process.StandardInput.WriteLine(dnsPart.ToString());
+                    process.StandardInput.WriteLine(ipPart);
+                    process.StandardInput.WriteLine(dnsPart);
                     // The first exit leaves netsh and the second ends cmd.exe. Dropping one would
                     // leave the hidden shell waiting on input.
                     process.StandardInput.WriteLine("exit");
